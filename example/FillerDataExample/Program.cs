@@ -11,9 +11,7 @@ var data = new FillerData
     CountA = 2,
     CountB = 1,
     CountH = 3,
-    CountP = 4,
-    DoubleA = 1.5,
-    FloatF = 2.0f
+    CountP = 4
 };
 
 data.Mix01();
